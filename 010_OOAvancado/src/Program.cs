@@ -1,0 +1,113 @@
+namespace OOAvancado
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            Animal a = new Homem();
+            Animal b = new Peixe();
+            a.Respirar();
+        }
+    }
+        
+    public class Calculadora
+    {
+        public static int Somar(int x, int y) { return x + y; }
+        public static int Somar(int x, int y, int z) { return x + y + z; }
+        public static int Subtrair(int x, int y) { return x - y; }
+
+        public static int Multiplicar(int x, int y)
+        {
+            int resultado = 0;
+            
+            // A y of zero or below skips the loop and returns 0.
+            for(int i=0; i<y; i++)
+            {
+                resultado += x;
+            }
+            
+            return resultado;
+        }
+
+        public static int Dividir(int x, int y)
+        {
+            int resultado = 0;
+            
+            // A zero divisor returns 0 instead of throwing, so callers cannot tell it apart from a
+            // real zero quotient.
+            if(y == 0) return 0;
+             
+            // Counts how many times y fits into x, for example 7 and 2 give 3.
+            while(x >= y)
+            {
+                resultado++;
+                x -= y;
+            }
+            
+            return resultado;
+        }
+
+        public static int Modulo(int x, int y)
+        {
+            if(y == 0) return 0;
+
+            // Whatever is left once y no longer fits is the remainder, for example 7 and 3 leave
+            // 1.
+            while(x >= y)
+            {
+                x -= y;
+            }
+
+            return x;
+        }
+
+        public static int Potencia(int x, int y)
+        {
+            // Any base to the power 0 gives 1, including a base of 0.
+            if(y == 0) return 1;
+            if(y == 1) return x;
+            
+            int resultado = x;
+            
+            // Multiplies y-1 more times, for example 2 and 3 give 2, then 4, then 8.
+            for(int i = 1; i < y; i++)
+            {
+                resultado = Multiplicar(resultado, x);
+            }
+            
+            return resultado;
+        }
+    }
+    
+    public abstract class Animal
+    {
+        float peso;
+        float comprimento;
+        public abstract void Respirar();
+
+        /// <summary>
+        /// Reads and writes the length field.
+        /// </summary>
+        public float MyProperty
+        {
+            get { return comprimento; }
+            set { comprimento = value; }
+        }
+
+        public float Peso
+        {
+            get { return peso; }
+            set { peso = value; }
+        }
+    }
+    
+    public class Homem : Animal
+    {
+        public override void Respirar() { }
+    }
+    
+    public class Peixe : Animal
+    { 
+        public override void Respirar() { }
+    }
+}
