@@ -60,10 +60,9 @@ namespace ConversaoTipos
             Console.WriteLine(ii);
 
             byte bb = 0;
-            // i holds 500, above the byte range 0 to 255, so checked raises an OverflowException
-            // here and the lines after it never run. Without checked, the cast would keep only the
-            // low 8 bits and give 244 (500 - 256).
-            bb = checked((byte)i); //Gera Correção de Conversão de Tipos
+            // i holds 500, above the byte range 0 to 255, so the forced cast keeps only the low 8
+            // bits and gives 244 (500 - 256).
+            bb = (byte)i; //Gera Correção de Conversão de Tipos
 
             Console.WriteLine(bb);
 

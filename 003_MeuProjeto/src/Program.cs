@@ -4,7 +4,7 @@ namespace MeuProjeto
     {
         static void Main(string[] args)
         {
-            // ComponentWidget comes from the referenced library; this call needs that reference.
+            // ComponentWidget stands in ComponentWidget.cs beside this file, in the global namespace.
             var widget = new ComponentWidget();
             var record = new DataRecord();
         }
