@@ -45,6 +45,12 @@ namespace Testes
             Assert.Equal(0, OOAvancado.Calculadora.Modulo(7, 0));
             Assert.Equal(8, OOAvancado.Calculadora.Potencia(2, 3));
             Assert.Equal(1, OOAvancado.Calculadora.Potencia(0, 0));
+            Assert.Equal(-6, OOAvancado.Calculadora.Multiplicar(3, -2));
+            Assert.Equal(-8, OOAvancado.Calculadora.Potencia(-2, 3));
+            Assert.Equal(-3, OOAvancado.Calculadora.Dividir(7, -2));
+            Assert.Equal(-3, OOAvancado.Calculadora.Dividir(-7, 2));
+            Assert.Equal(1, OOAvancado.Calculadora.Modulo(7, -3));
+            Assert.Equal(-1, OOAvancado.Calculadora.Modulo(-7, 3));
         }
 
         [Fact]

@@ -18,8 +18,7 @@ namespace EstruturasControle
                 var idade = Convert.ToInt32(Console.ReadLine());
                 if (idade >= 0)
                 {
-                    // Ages 0 to 12 and above 100 both fall through to the last else, so they print
-                    // the same message.
+                    // Only ages above 100 fall through to the last else.
                     if (idade > 12 && idade < 18)
                     {
                         Console.WriteLine("Maria é uma adolescente");
@@ -28,6 +27,10 @@ namespace EstruturasControle
                     {
                         Console.WriteLine("Maria é uma mulher adulta");
 
+                    }
+                    else if (idade <= 12)
+                    {
+                        Console.WriteLine("Maria é uma criança");
                     }
                     else
                     {

@@ -20,7 +20,8 @@ namespace OOAvancado
         {
             int resultado = 0;
             
-            // A y of zero or below skips the loop and returns 0.
+            // A negative y multiplies by -y and flips the sign, so 3 and -2 give -6.
+            if(y < 0) return -Multiplicar(x, -y);
             for(int i=0; i<y; i++)
             {
                 resultado += x;
@@ -36,6 +37,10 @@ namespace OOAvancado
             // A zero divisor returns 0 instead of throwing, so callers cannot tell it apart from a
             // real zero quotient.
             if(y == 0) return 0;
+            // Negative operands divide by their opposites and flip the sign, truncating toward
+            // zero like the / operator: -7 and 2 give -3, 7 and -2 give -3.
+            if(y < 0) return -Dividir(x, -y);
+            if(x < 0) return -Dividir(-x, y);
              
             // Counts how many times y fits into x, for example 7 and 2 give 3.
             while(x >= y)
@@ -50,6 +55,10 @@ namespace OOAvancado
         public static int Modulo(int x, int y)
         {
             if(y == 0) return 0;
+            // The remainder takes the sign of x like the % operator: -7 and 3 leave -1, 7 and -3
+            // leave 1.
+            if(y < 0) y = -y;
+            if(x < 0) return -Modulo(-x, y);
 
             // Whatever is left once y no longer fits is the remainder, for example 7 and 3 leave
             // 1.
