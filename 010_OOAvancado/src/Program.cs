@@ -97,7 +97,7 @@ namespace OOAvancado
         /// <summary>
         /// Reads and writes the length field.
         /// </summary>
-        public float MyProperty
+        public float Comprimento
         {
             get { return comprimento; }
             set { comprimento = value; }
